@@ -31,7 +31,7 @@ public class FondoController : MonoBehaviour {
     void ReducirVelocidad()
     {
         // Drops 0.01 per frame, not per second: from 3, stopping takes about 300 frames.
-        if(fondoSpeed > 0)fondoSpeed -= decremento;
+        if(fondoSpeed > 0)fondoSpeed = System.Math.Max(fondoSpeed - decremento, 0);
     }
 
     public float GetVelocidad()
