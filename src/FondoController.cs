@@ -18,8 +18,7 @@ public class FondoController : MonoBehaviour {
         // Translate moves along local left, but the wrap check reads world z, so it relies on the
         // object's rotation.
         myTransform.Translate(Vector3.left * fondoSpeed * Time.deltaTime);
-        Vector3 miV3 = myTransform.position;
-        if (miV3.z < limiteAbajo)
+        if (myTransform.position.z < limiteAbajo)
         {
             transform.position = new Vector3(myTransform.position.x, myTransform.position.y, posicionRetorno);
         }
